@@ -132,7 +132,7 @@ namespace PGD.Infra.CrossCutting.IoC
             kernel.Bind<IOS_GrupoAtividadeRepository>().To<OS_GrupoAtividadeRepository>().InRequestScope();
             kernel.Bind<IPactoRepository>().To<PactoRepository>().InRequestScope();
             kernel.Bind<IProdutoRepository>().To<ProdutoRepository>().InRequestScope();
-            kernel.Bind<IAnexoProdutoRepository>().To<IAnexoProdutoRepository>().InRequestScope();
+            kernel.Bind<IAnexoProdutoRepository>().To<AnexoProdutoRepository>().InRequestScope();
             kernel.Bind<ICronogramaRepository>().To<CronogramaRepository>().InRequestScope();
             kernel.Bind<IHistoricoRepository>().To<HistoricoRepository>().InRequestScope();
             kernel.Bind<IAdministradorRepository>().To<AdministradorRepository>().InRequestScope();
@@ -277,6 +277,7 @@ namespace PGD.Infra.CrossCutting.IoC
             kernel.Bind<IOS_GrupoAtividadeRepository>().To<OS_GrupoAtividadeRepository>().InSingletonScope();
             kernel.Bind<IPactoRepository>().To<PactoRepository>().InSingletonScope();
             kernel.Bind<IProdutoRepository>().To<ProdutoRepository>().InSingletonScope();
+            kernel.Bind<IAnexoProdutoRepository>().To<AnexoProdutoRepository>().InSingletonScope();
             kernel.Bind<ICronogramaRepository>().To<CronogramaRepository>().InSingletonScope();
             kernel.Bind<IHistoricoRepository>().To<HistoricoRepository>().InSingletonScope();
             kernel.Bind<IAdministradorRepository>().To<AdministradorRepository>().InSingletonScope();

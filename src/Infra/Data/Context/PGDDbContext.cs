@@ -1,0 +1,8 @@
+using System.Data.Entity;
+
+namespace PGD.Infra.Data.Context
+{
+    public class PGDDbContext : DbContext
+    {
+    }
+}

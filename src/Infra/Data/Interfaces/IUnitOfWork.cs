@@ -1,0 +1,4 @@
+namespace PGD.Infra.Data.Interfaces
+{
+    public interface IUnitOfWork { }
+}
