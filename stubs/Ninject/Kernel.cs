@@ -74,31 +74,34 @@ namespace Ninject
 
         public object Get(Type service)
         {
-            if (!_bindings.TryGetValue(service, out var list))
+            lock (_bindings)
             {
-                throw new ActivationException("No binding for " + service.FullName);
-            }
-            if (list.Count > 1)
-            {
-                throw new ActivationException(list.Count + " bindings for " + service.FullName + ", cannot pick one");
-            }
-            var binding = list[0];
-            var cache = binding.Cache();
-            if (cache != null && cache.TryGetValue(binding, out var instance))
-            {
+                if (!_bindings.TryGetValue(service, out var list))
+                {
+                    throw new ActivationException("No binding for " + service.FullName);
+                }
+                if (list.Count > 1)
+                {
+                    throw new ActivationException(list.Count + " bindings for " + service.FullName + ", cannot pick one");
+                }
+                var binding = list[0];
+                var cache = binding.Cache();
+                if (cache != null && cache.TryGetValue(binding, out var instance))
+                {
+                    return instance;
+                }
+                if (binding.Implementation.IsAbstract)
+                {
+                    throw new ActivationException(service.FullName + " is bound to " + binding.Implementation.FullName + ", an interface or abstract class");
+                }
+                var constructor = binding.Implementation.GetConstructors().OrderByDescending(c => c.GetParameters().Length).First();
+                instance = constructor.Invoke(constructor.GetParameters().Select(p => Get(p.ParameterType)).ToArray());
+                if (cache != null)
+                {
+                    cache[binding] = instance;
+                }
                 return instance;
             }
-            if (binding.Implementation.IsAbstract)
-            {
-                throw new ActivationException(service.FullName + " is bound to " + binding.Implementation.FullName + ", an interface or abstract class");
-            }
-            var constructor = binding.Implementation.GetConstructors().OrderByDescending(c => c.GetParameters().Length).First();
-            instance = constructor.Invoke(constructor.GetParameters().Select(p => Get(p.ParameterType)).ToArray());
-            if (cache != null)
-            {
-                cache[binding] = instance;
-            }
-            return instance;
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Ninject;
 using Ninject.Web.Common;
 using PGD.Application.Interfaces;
@@ -50,6 +52,21 @@ namespace PGD.Tests
                 Assert.Same(first[1], kernel.Get<PGDDbContext>());
                 Assert.NotSame(first[2], kernel.Get<IUnidadeAppService>());
                 Assert.NotNull(kernel.Get<IAnexoProdutoService>());
+            }
+            for (var run = 0; run < 100; run++)
+            {
+                var shared = new StandardKernel();
+                BootStrapper.RegisterServicesSingleton(shared);
+                var barrier = new Barrier(4);
+                var tasks = Enumerable.Range(0, 4).Select(i => Task.Factory.StartNew(() =>
+                {
+                    using (new RequestScope())
+                    {
+                        barrier.SignalAndWait();
+                        return shared.Get<IAtividadeAppService>();
+                    }
+                }, TaskCreationOptions.LongRunning)).ToArray();
+                Assert.Single(tasks.Select(t => t.Result).Distinct());
             }
         }
 
